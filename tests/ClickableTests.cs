@@ -23,6 +23,7 @@ public class ClickableTests
         coroutine.MoveNext();
         Assert.AreEqual(2f, ((WaitForSeconds)coroutine.Current).Seconds);
         Assert.IsTrue(clickable.IsDisabled);
+        clickable.Disable();
         coroutine.MoveNext();
         Assert.IsFalse(clickable.IsDisabled);
     }
